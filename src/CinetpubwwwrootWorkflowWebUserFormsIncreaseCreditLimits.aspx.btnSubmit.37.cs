@@ -3,9 +3,7 @@ namespace MIBERA {
     using System.ComponentModel;
     using System.Collections.Generic;
     using System.Workflow.ComponentModel.Compiler;
-    using System.Workflow.ComponentModel.Serialization;
     using System.Workflow.ComponentModel;
-    using System.Workflow.ComponentModel.Design;
     using System.Workflow.Runtime;
     using System.Workflow.Activities;
     using System.Workflow.Activities.Rules;
