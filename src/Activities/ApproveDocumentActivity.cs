@@ -1,0 +1,4 @@
+namespace MIBERA.Workflow.Activities {
+    public class ApproveDocumentActivity : DocumentActionActivity {
+    }
+}
