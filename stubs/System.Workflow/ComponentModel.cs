@@ -17,17 +17,14 @@ namespace System.Workflow.ComponentModel {
     }
 
     public class DependencyProperty {
-        private DependencyProperty(string name, Type propertyType) {
-            this.Name = name;
+        private DependencyProperty(Type propertyType) {
             this.PropertyType = propertyType;
         }
-
-        public string Name { get; private set; }
 
         public Type PropertyType { get; private set; }
 
         public static DependencyProperty Register(string name, Type propertyType, Type ownerType) {
-            return new DependencyProperty(name, propertyType);
+            return new DependencyProperty(propertyType);
         }
     }
 
@@ -168,12 +165,6 @@ namespace System.Workflow.ComponentModel.Compiler {
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class WorkflowMarkupSourceAttribute : Attribute {
         public WorkflowMarkupSourceAttribute(string fileName, string md5Digest) {
-            this.FileName = fileName;
-            this.MD5Digest = md5Digest;
         }
-
-        public string FileName { get; private set; }
-
-        public string MD5Digest { get; private set; }
     }
 }
